@@ -15,6 +15,13 @@ namespace Summertime_Sadness
 		{
 		}
 
+		public static void Main()
+		{
+			EnsureInitialized();
+			InitializeState();
+			RunMain();
+		}
+
 		public static int find_max(ref PABCSystem.Text log, string s)
 		{
 			bool running = true;
