@@ -51,16 +51,16 @@ namespace Summertime_Sadness
 						PABCSystem.PABCSystem.Writeln(log, "\r\n", "  [FIND_MAX] (", PABCSystem.PABCSystem.FormatValue(a, 2), ") : Number is ", s[a - 1]);
 						a++;
 					}
-					while ((PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')));
+					while (a <= l && (PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')));
 					int first = o;
-					h = a;
+					h = a - 1;
 					if (!(h < first))
 					{
 						do
 						{
 							n = 1;
-							int last = h;
-							i = o;
+							int last = a - 1;
+							i = h + 1;
 							if (!(i > last))
 							{
 								while (true)
@@ -74,7 +74,7 @@ namespace Summertime_Sadness
 								}
 							}
 							PABCSystem.PABCSystem.Writeln(log, "  [FIND_MAX] ten is ", n, " | number is ", PABCSystem.PABCSystem.Ord(s[h - 1]) - PABCSystem.PABCSystem.Ord('0'));
-							b += (PABCSystem.PABCSystem.Ord(s[h - 1]) - PABCSystem.PABCSystem.Ord('9')) * n;
+							b += (PABCSystem.PABCSystem.Ord(s[h - 1]) - PABCSystem.PABCSystem.Ord('0')) * n;
 							if (!(h > first))
 							{
 								break;
@@ -100,23 +100,24 @@ namespace Summertime_Sadness
 				if ((PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')))
 				{
 					o = a;
+					b = 0;
 					while (true)
 					{
-						if (!(PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')))
+						if (a > l || !(PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')))
 						{
 							break;
 						}
 						a++;
 					}
 					int first = o;
-					h = a;
+					h = a - 1;
 					if (!(h < first))
 					{
 						do
 						{
-							n = 10;
-							int last = h;
-							i = o;
+							n = 1;
+							int last = a - 1;
+							i = h + 1;
 							if (!(i > last))
 							{
 								while (true)
@@ -129,7 +130,7 @@ namespace Summertime_Sadness
 									i++;
 								}
 							}
-							b += (PABCSystem.PABCSystem.Ord(s[a - 1]) - PABCSystem.PABCSystem.Ord('1')) * n;
+							b += (PABCSystem.PABCSystem.Ord(s[h - 1]) - PABCSystem.PABCSystem.Ord('0')) * n;
 							if (!(h > first))
 							{
 								break;

@@ -26,5 +26,21 @@ namespace Summertime_Sadness.Tests
 			Assert.Contains("[FIND_MAX] string`s length is 11", trace);
 			Assert.Contains("-.[FINISH].-", trace);
 		}
+
+		[Fact]
+		public void MainPrintsLargestNumber()
+		{
+			Assert.EndsWith("Результат: 345" + Environment.NewLine, Run("ab12cd345ef"));
+		}
+
+		[Theory]
+		[InlineData("abc123", 123)]
+		[InlineData("a99b100c", 100)]
+		[InlineData("900a12b0", 900)]
+		[InlineData("no digits", 0)]
+		public void FindMaxBranches(string line, int largest)
+		{
+			Assert.EndsWith("Результат: " + largest + Environment.NewLine, Run(line));
+		}
 	}
 }
