@@ -27,14 +27,13 @@ namespace Summertime_Sadness
 			bool running = true;
 			int a;
 			int b;
-			int f = default(int);
+			int f = 0;
 			int h;
 			int i;
 			int l = PABCSystem.PABCSystem.Length(s);
 			a = 1;
 			b = 0;
 			int n;
-			int o;
 			bool p = true;
 			PABCSystem.PABCSystem.Writeln(log, "\r\n", "[FIND_MAX] string`s length is ", l);
 			while (true)
@@ -45,14 +44,13 @@ namespace Summertime_Sadness
 				}
 				if ((PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')))
 				{
-					o = a;
+					int first = a;
 					do
 					{
 						PABCSystem.PABCSystem.Writeln(log, "\r\n", "  [FIND_MAX] (", PABCSystem.PABCSystem.FormatValue(a, 2), ") : Number is ", s[a - 1]);
 						a++;
 					}
 					while (a <= l && (PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')));
-					int first = o;
 					h = a - 1;
 					if (!(h < first))
 					{
@@ -99,7 +97,7 @@ namespace Summertime_Sadness
 				}
 				if ((PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')))
 				{
-					o = a;
+					int first = a;
 					b = 0;
 					while (true)
 					{
@@ -109,7 +107,6 @@ namespace Summertime_Sadness
 						}
 						a++;
 					}
-					int first = o;
 					h = a - 1;
 					if (!(h < first))
 					{
