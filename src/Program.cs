@@ -25,45 +25,45 @@ namespace Summertime_Sadness
 		public static int find_max(ref PABCSystem.Text log, string s)
 		{
 			bool running = true;
-			int a;
-			int b;
-			int f = 0;
-			int h;
+			int position;
+			int sum;
+			int max = 0;
+			int index;
 			int i;
-			int l = PABCSystem.PABCSystem.Length(s);
-			a = 1;
-			b = 0;
-			int n;
-			bool p = true;
-			PABCSystem.PABCSystem.Writeln(log, "\r\n", "[FIND_MAX] string`s length is ", l);
+			int length = PABCSystem.PABCSystem.Length(s);
+			position = 1;
+			sum = 0;
+			int ten;
+			bool searching = true;
+			PABCSystem.PABCSystem.Writeln(log, "\r\n", "[FIND_MAX] string`s length is ", length);
 			while (true)
 			{
-				if (!(a > l ? false : running & p))
+				if (!(position > length ? false : running & searching))
 				{
 					break;
 				}
-				if ((PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')))
+				if ((PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[position - 1]) ? false : PABCSystem.PABCSystem.Ord(s[position - 1]) <= PABCSystem.PABCSystem.Ord('9')))
 				{
-					int first = a;
+					int first = position;
 					do
 					{
-						PABCSystem.PABCSystem.Writeln(log, "\r\n", "  [FIND_MAX] (", PABCSystem.PABCSystem.FormatValue(a, 2), ") : Number is ", s[a - 1]);
-						a++;
+						PABCSystem.PABCSystem.Writeln(log, "\r\n", "  [FIND_MAX] (", PABCSystem.PABCSystem.FormatValue(position, 2), ") : Number is ", s[position - 1]);
+						position++;
 					}
-					while (a <= l && (PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')));
-					h = a - 1;
-					if (!(h < first))
+					while (position <= length && (PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[position - 1]) ? false : PABCSystem.PABCSystem.Ord(s[position - 1]) <= PABCSystem.PABCSystem.Ord('9')));
+					index = position - 1;
+					if (!(index < first))
 					{
 						do
 						{
-							n = 1;
-							int last = a - 1;
-							i = h + 1;
+							ten = 1;
+							int last = position - 1;
+							i = index + 1;
 							if (!(i > last))
 							{
 								while (true)
 								{
-									n *= 10;
+									ten *= 10;
 									if (!(i < last))
 									{
 										break;
@@ -71,55 +71,55 @@ namespace Summertime_Sadness
 									i++;
 								}
 							}
-							PABCSystem.PABCSystem.Writeln(log, "  [FIND_MAX] ten is ", n, " | number is ", PABCSystem.PABCSystem.Ord(s[h - 1]) - PABCSystem.PABCSystem.Ord('0'));
-							b += (PABCSystem.PABCSystem.Ord(s[h - 1]) - PABCSystem.PABCSystem.Ord('0')) * n;
-							if (!(h > first))
+							PABCSystem.PABCSystem.Writeln(log, "  [FIND_MAX] ten is ", ten, " | number is ", PABCSystem.PABCSystem.Ord(s[index - 1]) - PABCSystem.PABCSystem.Ord('0'));
+							sum += (PABCSystem.PABCSystem.Ord(s[index - 1]) - PABCSystem.PABCSystem.Ord('0')) * ten;
+							if (!(index > first))
 							{
 								break;
 							}
-							h--;
+							index--;
 						} while (true);
 					}
-					PABCSystem.PABCSystem.Writeln(log, "[FIND_MAX] sum is ", b);
-					f = b;
-					p = false;
+					PABCSystem.PABCSystem.Writeln(log, "[FIND_MAX] sum is ", sum);
+					max = sum;
+					searching = false;
 				}
 				else
 				{
-					a++;
+					position++;
 				}
 			}
 			while (true)
 			{
-				if (a > l)
+				if (position > length)
 				{
 					break;
 				}
-				if ((PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')))
+				if ((PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[position - 1]) ? false : PABCSystem.PABCSystem.Ord(s[position - 1]) <= PABCSystem.PABCSystem.Ord('9')))
 				{
-					int first = a;
-					b = 0;
+					int first = position;
+					sum = 0;
 					while (true)
 					{
-						if (a > l || !(PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[a - 1]) ? false : PABCSystem.PABCSystem.Ord(s[a - 1]) <= PABCSystem.PABCSystem.Ord('9')))
+						if (position > length || !(PABCSystem.PABCSystem.Ord('0') > PABCSystem.PABCSystem.Ord(s[position - 1]) ? false : PABCSystem.PABCSystem.Ord(s[position - 1]) <= PABCSystem.PABCSystem.Ord('9')))
 						{
 							break;
 						}
-						a++;
+						position++;
 					}
-					h = a - 1;
-					if (!(h < first))
+					index = position - 1;
+					if (!(index < first))
 					{
 						do
 						{
-							n = 1;
-							int last = a - 1;
-							i = h + 1;
+							ten = 1;
+							int last = position - 1;
+							i = index + 1;
 							if (!(i > last))
 							{
 								while (true)
 								{
-									n *= 10;
+									ten *= 10;
 									if (!(i < last))
 									{
 										break;
@@ -127,25 +127,25 @@ namespace Summertime_Sadness
 									i++;
 								}
 							}
-							b += (PABCSystem.PABCSystem.Ord(s[h - 1]) - PABCSystem.PABCSystem.Ord('0')) * n;
-							if (!(h > first))
+							sum += (PABCSystem.PABCSystem.Ord(s[index - 1]) - PABCSystem.PABCSystem.Ord('0')) * ten;
+							if (!(index > first))
 							{
 								break;
 							}
-							h--;
+							index--;
 						} while (true);
 					}
 				}
-				if (f < b)
+				if (max < sum)
 				{
-					f = b;
+					max = sum;
 				}
 				else
 				{
-					a++;
+					position++;
 				}
 			}
-			return f;
+			return max;
 		}
 
 		public static void RunMain()
